@@ -1,0 +1,5 @@
+namespace QuasaRio.UnionPaymentOnLine.Finance.Response;
+
+public class TransferSubsidyResult : BaseResponse
+{
+}

@@ -1,0 +1,27 @@
+namespace QuasaRio.UnionPaymentOnLine.Finance.Response
+{
+    // TradeMerchantAmtQueryResult 类用于表示交易商户金额查询的响应结果
+    public class TradeMerchantAmtQueryResult : BaseResponse
+    {
+        [Newtonsoft.Json.JsonProperty("merNo")]
+        public string MerNo { get; set; } // 商户号
+
+        [Newtonsoft.Json.JsonProperty("merName")]
+        public string MerName { get; set; } // 商户名称
+
+        [Newtonsoft.Json.JsonProperty("groupId")]
+        public string GroupId { get; set; } // 群组ID
+
+        [Newtonsoft.Json.JsonProperty("topMer")]
+        public string TopMer { get; set; } // 顶级商户
+
+        [Newtonsoft.Json.JsonProperty("merLevel")]
+        public string MerLevel { get; set; } // 商户级别
+
+        [Newtonsoft.Json.JsonProperty("canPayAmt")]
+        public string CanPayAmt { get; set; } // 可支付金额
+
+        [Newtonsoft.Json.JsonProperty("t0Amt")]
+        public string T0Amt { get; set; } // T0金额      
+    }
+}

@@ -1,0 +1,19 @@
+using Newtonsoft.Json;
+
+namespace QuasaRio.UnionPaymentOnLine.Merchant.Response
+{
+    public class ComplexAlterAcctinfoResponse : BaseResponse
+    {
+        /// <summary>
+        /// 请求流水
+        /// 提交银联商户的接口返回，用于后续交易结算等关系查询，建议银方保存该值并映射为自己的商户号
+        /// </summary>
+        [JsonProperty("request_seq")]
+        public string RequestSeq { get; set; }
+        /// <summary>
+        /// 银联入驻序列号
+        /// </summary>
+        [JsonProperty("ums_reg_id")]
+        public string UmsRegId { get; set; }
+    }
+}

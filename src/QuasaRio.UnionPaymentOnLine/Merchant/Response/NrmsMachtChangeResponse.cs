@@ -1,0 +1,16 @@
+namespace QuasaRio.UnionPaymentOnLine.Merchant.Response
+{
+    /// <summary>
+    /// 应用增加信息修改
+    /// </summary>
+    public class NrmsMappChangeResponse : BaseResponse
+    {
+
+        [Newtonsoft.Json.JsonProperty("request_seq")]
+        public string RequestSeq { get; set; }  // 请求序列号
+
+        [Newtonsoft.Json.JsonProperty("ums_reg_id")]
+        public string UmsRegId { get; set; }    // 银联商户号
+
+    }
+}

@@ -1,0 +1,39 @@
+using Newtonsoft.Json;
+
+namespace QuasaRio.UnionPaymentOnLine.Models
+{
+    /// <summary>
+    /// 交易状态查询API请求
+    /// </summary>
+    public class QueryOrderRequest : BaseRequest
+    {
+        /// <summary>
+        /// 相对链接
+        /// </summary>
+        [JsonIgnore]
+        public override string? Path => "/v1/netpay/query";
+
+
+        /// <summary>
+        /// 机构⼤商户号,默认五联⼤商户号：YUEDANDEFAULT(必传)
+        /// </summary>
+        [JsonProperty("instMid")]
+        public string? InstMid { get; set; } = "YUEDANDEFAULT";
+
+
+        /// <summary>
+        /// 商户订单号
+        /// </summary>
+        [JsonProperty("merOrderId")]
+        public string MerOrderId { get; set; } = string.Empty;
+
+
+        /// <summary>
+        /// 接入方请求保留域
+        /// </summary>
+        [JsonProperty("srcReserve")]
+        public string? SrcReserve { get; set; } = string.Empty;
+
+
+    }
+}
