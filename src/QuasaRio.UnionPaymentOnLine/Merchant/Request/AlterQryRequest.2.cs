@@ -3,7 +3,7 @@ namespace QuasaRio.UnionPaymentOnLine.Merchant.Request
     /// <summary>
     /// 商户常规修改申请查询
     /// </summary>
-    public class AlterQryRequest : BaseRequest
+    public partial class AlterQryRequest : BaseRequest
     {
         /// <summary>
         /// 接口名称,修改申请查询

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 namespace QuasaRio.UnionPaymentOnLine.Merchant.Request
 {
-    public class AlterQryRequest : BaseRequest
+    public partial class AlterQryRequest : BaseRequest
     {
         /// <summary>
         ///  变更申请流水

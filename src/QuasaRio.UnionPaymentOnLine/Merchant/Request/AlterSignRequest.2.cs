@@ -3,7 +3,7 @@ namespace QuasaRio.UnionPaymentOnLine.Merchant.Request
     /// <summary>
     /// 变更签名确认
     /// </summary>
-    public class AlterSignRequest : BaseRequest
+    public partial class AlterSignRequest : BaseRequest
     {
         /// <summary>
         /// 接口名称,变更签名确认

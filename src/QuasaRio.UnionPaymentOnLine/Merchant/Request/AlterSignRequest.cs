@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 namespace QuasaRio.UnionPaymentOnLine.Merchant.Request
 {
-    public class AlterSignRequest : BaseRequest
+    public partial class AlterSignRequest : BaseRequest
     {
         /// <summary>
         /// 请求流水号

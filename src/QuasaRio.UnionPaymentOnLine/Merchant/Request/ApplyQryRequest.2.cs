@@ -3,7 +3,7 @@ namespace QuasaRio.UnionPaymentOnLine.Merchant.Request
     /// <summary>
     /// 商户进件申请查询
     /// </summary>
-    public class ApplyQryRequest : BaseRequest
+    public partial class ApplyQryRequest : BaseRequest
     {
         /// <summary>
         /// 接口名称,进件申请查询

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 namespace QuasaRio.UnionPaymentOnLine.Merchant.Request
 {
-    public class ApplyQryRequest : BaseRequest
+    public partial class ApplyQryRequest : BaseRequest
     {
         /// <summary>
         /// 请求流水号

@@ -5,7 +5,7 @@ namespace QuasaRio.UnionPaymentOnLine.Merchant.Request
     /// <summary>
     /// 请求对公账户验证
     /// </summary>
-    public class RequestAccountVerifyRequest : BaseRequest
+    public partial class RequestAccountVerifyRequest : BaseRequest
     {
         /// <summary>
         /// 请求流水号

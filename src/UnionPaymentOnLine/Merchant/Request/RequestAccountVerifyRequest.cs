@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 namespace QuasaRio.UnionPaymentOnLine.Merchant.Request;
 
-public class RequestAccountVerifyRequest : BaseRequest
+public partial class RequestAccountVerifyRequest : BaseRequest
 {
     /// <summary> 接口服务名 </summary>
     [JsonProperty("service")]
