@@ -1,10 +1,12 @@
-// 示例：把 QuasaRio.UnionPaymentOnLine 指向银联商务服务端的替身（stubs/ChinaUmsStandIn），下单、查询并生成支付页链接。
+// 示例：把 QuasaRio.UnionPaymentOnLine 指向银联商务服务端的替身（stubs/ChinaUmsStandIn），下单、查询、生成支付页链接，并入驻、查询一个商户。
 // 先启动替身：dotnet run --project stubs/ChinaUmsStandIn -- --urls http://127.0.0.1:5080
 // 再运行：dotnet run --project examples/QuasaRio.UnionPaymentOnLine.Example [替身地址]
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using QuasaRio.UnionPaymentOnLine;
+using QuasaRio.UnionPaymentOnLine.Merchant;
+using QuasaRio.UnionPaymentOnLine.Merchant.Request;
 using QuasaRio.UnionPaymentOnLine.Models;
 using QuasaRio.UnionPaymentOnLine.Payment;
 
@@ -16,6 +18,9 @@ using (var services = new ServiceCollection()
         o.BaseUrl = standIn;
         o.AppID = "10037e6f66f2d0f901672aa27d690006";
         o.AppKey = "47ace12ae3b348fe93ab46cee97c6fde";
+        o.MerchantRegUrl = new Uri(standIn, "self-contract-nmrs/interface/autoReg");
+        o.AccesserId = "ACCESSER0001";
+        o.AccesserKey = "ACCESSERKEY0123456789ABC";
     })
     .BuildServiceProvider())
 {
@@ -30,4 +35,10 @@ using (var services = new ServiceCollection()
 
     var link = await payment.PlaceOrder(new WebPayRequest { Mid = "898340149000005", Tid = "88880001", MerOrderId = merOrderId + "W", TotalAmount = 1 });
     Console.WriteLine("网银支付页: " + link.RequestWebUrl);
+
+    var merchant = services.GetRequiredService<IMerchantToolsOnLine>();
+    var registered = await merchant.RegisterMerchant(new ComplexUploadRequest { ShopName = "银商示例店" });
+    Console.WriteLine("商户入驻: " + JsonConvert.SerializeObject(registered));
+    var applied = await merchant.QueryMerchant(new ApplyQryRequest { UmsRegId = registered.UmsRegId });
+    Console.WriteLine("入驻查询: " + JsonConvert.SerializeObject(applied));
 }

@@ -142,6 +142,80 @@ public interface IMerchantToolsOnLine
 
     #endregion
 
+    #region 门店、应用及材料维护
+
+    /// <summary>
+    /// 门店信息修改
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<NmrsStoreChangeResponse> ChangeNmrsStore(NmrsStoreChangeRequest request);
+
+    /// <summary>
+    /// 门店信息修改签名确认
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<StoreChangeSignResponse> ChangeStoreSign(StoreChangeSignRequest request);
+
+    /// <summary>
+    /// 门店增加信息修改
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<NmrsStoreAddChangeResponse> ChangeNmrsStoreAdd(NmrsStoreAddChangeRequest request);
+
+    /// <summary>
+    /// 门店增加信息修改签名确认
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<StoreAddChangeSignResponse> ChangeStoreAddSign(StoreAddChangeSignRequest request);
+
+    /// <summary>
+    /// 应用增加信息修改
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<NrmsMappChangeResponse> ChangeNrmsMapp(NrmsMappChangeRequest request);
+
+    /// <summary>
+    /// 应用增加信息修改签名确认
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<NrmsMappChangeSignResponse> ChangeNrmsMappSign(NrmsMappChangeSignRequest request);
+
+    /// <summary>
+    /// 更换修改商户证件照片
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<NmrsDocChangeResponse> ChangeNmrsDoc(NmrsDocChangeRequest request);
+
+    /// <summary>
+    /// 重新上传影像文件
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<NmrsDmPicReUploadResponse> ReUploadNmrsDmPic(NmrsDmPicReUploadRequest request);
+
+    /// <summary>
+    /// 商户终端信息查询
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<TerminalsQryResponse> QueryTerminals(TerminalsQryRequest request);
+
+    /// <summary>
+    /// 商户所属代理或主管信息查询
+    /// </summary>
+    /// <param name="request"></param>
+    /// <returns></returns>
+    Task<SubmchntListQryResponse> QuerySubmchntList(SubmchntListQryRequest request);
+
+    #endregion
+
     #region 辅助工具
 
     /// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for China UMS's servers, for runs and tests here (see Program.cs): the payment API.
+// Stand-in for China UMS's servers, for runs and tests here (see Program.cs): the start and the payment API.
 using System.Collections.Concurrent;
 using System.Net;
 using System.Security.Cryptography;
@@ -14,6 +14,7 @@ public static partial class StandIn
     {
         var app = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory }).Build();
         MapPayment(app);
+        MapMerchant(app);
         return app;
     }
 

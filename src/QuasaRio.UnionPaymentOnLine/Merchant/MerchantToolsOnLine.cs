@@ -197,6 +197,106 @@ namespace QuasaRio.UnionPaymentOnLine.Merchant
         }
 
         /// <summary>
+        /// 门店信息修改
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<NmrsStoreChangeResponse> ChangeNmrsStore(NmrsStoreChangeRequest request)
+        {
+            var retObj = await MerchantRequestSend<NmrsStoreChangeRequest, NmrsStoreChangeResponse>(request);
+            return retObj;
+        }
+        /// <summary>
+        /// 门店信息修改签名确认
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<StoreChangeSignResponse> ChangeStoreSign(StoreChangeSignRequest request)
+        {
+            var retObj = await MerchantRequestSend<StoreChangeSignRequest, StoreChangeSignResponse>(request);
+            return retObj;
+        }
+        /// <summary>
+        /// 门店增加信息修改
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<NmrsStoreAddChangeResponse> ChangeNmrsStoreAdd(NmrsStoreAddChangeRequest request)
+        {
+            var retObj = await MerchantRequestSend<NmrsStoreAddChangeRequest, NmrsStoreAddChangeResponse>(request);
+            return retObj;
+        }
+        /// <summary>
+        /// 门店增加信息修改签名确认
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<StoreAddChangeSignResponse> ChangeStoreAddSign(StoreAddChangeSignRequest request)
+        {
+            var retObj = await MerchantRequestSend<StoreAddChangeSignRequest, StoreAddChangeSignResponse>(request);
+            return retObj;
+        }
+        /// <summary>
+        /// 应用增加信息修改
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<NrmsMappChangeResponse> ChangeNrmsMapp(NrmsMappChangeRequest request)
+        {
+            var retObj = await MerchantRequestSend<NrmsMappChangeRequest, NrmsMappChangeResponse>(request);
+            return retObj;
+        }
+        /// <summary>
+        /// 应用增加信息修改签名确认
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<NrmsMappChangeSignResponse> ChangeNrmsMappSign(NrmsMappChangeSignRequest request)
+        {
+            var retObj = await MerchantRequestSend<NrmsMappChangeSignRequest, NrmsMappChangeSignResponse>(request);
+            return retObj;
+        }
+        /// <summary>
+        /// 更换修改商户证件照片
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<NmrsDocChangeResponse> ChangeNmrsDoc(NmrsDocChangeRequest request)
+        {
+            var retObj = await MerchantRequestSend<NmrsDocChangeRequest, NmrsDocChangeResponse>(request);
+            return retObj;
+        }
+        /// <summary>
+        /// 重新上传影像文件
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<NmrsDmPicReUploadResponse> ReUploadNmrsDmPic(NmrsDmPicReUploadRequest request)
+        {
+            var retObj = await MerchantRequestSend<NmrsDmPicReUploadRequest, NmrsDmPicReUploadResponse>(request);
+            return retObj;
+        }
+        /// <summary>
+        /// 商户终端信息查询
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<TerminalsQryResponse> QueryTerminals(TerminalsQryRequest request)
+        {
+            var retObj = await MerchantRequestSend<TerminalsQryRequest, TerminalsQryResponse>(request);
+            return retObj;
+        }
+        /// <summary>
+        /// 商户所属代理或主管信息查询
+        /// </summary>
+        /// <param name="request"></param>
+        /// <returns></returns>
+        public async Task<SubmchntListQryResponse> QuerySubmchntList(SubmchntListQryRequest request)
+        {
+            var retObj = await MerchantRequestSend<SubmchntListQryRequest, SubmchntListQryResponse>(request);
+            return retObj;
+        }
+        /// <summary>
         /// 查询清算联行号
         /// </summary>
         /// <param name="query"></param>
