@@ -1,10 +1,12 @@
-// 示例：把 QuasaRio.UnionPaymentOnLine 指向银联商务服务端的替身（stubs/ChinaUmsStandIn），下单、查询、生成支付页链接，并入驻、查询一个商户。
+// 示例：把 QuasaRio.UnionPaymentOnLine 指向银联商务服务端的替身（stubs/ChinaUmsStandIn），下单、查询、生成支付页链接，入驻、查询一个商户，并查询商户账户余额。
 // 先启动替身：dotnet run --project stubs/ChinaUmsStandIn -- --urls http://127.0.0.1:5080
 // 再运行：dotnet run --project examples/QuasaRio.UnionPaymentOnLine.Example [替身地址]
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using QuasaRio.UnionPaymentOnLine;
+using QuasaRio.UnionPaymentOnLine.Finance;
+using QuasaRio.UnionPaymentOnLine.Finance.Request;
 using QuasaRio.UnionPaymentOnLine.Merchant;
 using QuasaRio.UnionPaymentOnLine.Merchant.Request;
 using QuasaRio.UnionPaymentOnLine.Models;
@@ -21,6 +23,9 @@ using (var services = new ServiceCollection()
         o.MerchantRegUrl = new Uri(standIn, "self-contract-nmrs/interface/autoReg");
         o.AccesserId = "ACCESSER0001";
         o.AccesserKey = "ACCESSERKEY0123456789ABC";
+        o.BusinessUrl = new Uri(standIn + "channel/Business/UnifyMulti/{0}");
+        o.BusinessPrivateKeyFile = Path.Combine(AppContext.BaseDirectory, "keys", "merchant.pfx");
+        o.BusinessPrivateKeyPwd = "merchant-test";
     })
     .BuildServiceProvider())
 {
@@ -41,4 +46,8 @@ using (var services = new ServiceCollection()
     Console.WriteLine("商户入驻: " + JsonConvert.SerializeObject(registered));
     var applied = await merchant.QueryMerchant(new ApplyQryRequest { UmsRegId = registered.UmsRegId });
     Console.WriteLine("入驻查询: " + JsonConvert.SerializeObject(applied));
+
+    var finance = services.GetRequiredService<IUnionFinanceOnLine>();
+    var balance = await finance.TradeMerchantAmtQuery(new TradeMerchantAmtQuery { MerNo = "898340149000005" });
+    Console.WriteLine("商户账户余额查询: " + JsonConvert.SerializeObject(balance));
 }

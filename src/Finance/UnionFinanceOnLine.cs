@@ -228,10 +228,6 @@ namespace QuasaRio.UnionPaymentOnLine.Finance
 
 
 
-            //打开验签，请求需要用户私钥签名。
-            const bool needVerifySignFlag = true;
-            //请求报文编码格式
-            const string requestCharData = "UTF-8";
 
 
             p.GroupId = options.BusinessGroupId;
@@ -250,7 +246,7 @@ namespace QuasaRio.UnionPaymentOnLine.Finance
             //关键业务参数组装成排序后的字符串，SHA256摘要，RSA签名
             string parmsData = CoverDictionaryToString(sortedDict);
 
-            string signature = Sha256WithRSA.Sign(parmsData, options.BusinessPrivateKeyFile, options.BusinessPrivateKeyPwd, needVerifySignFlag, requestCharData);
+            string signature = Sign(parmsData, options.BusinessPrivateKeyFile, options.BusinessPrivateKeyPwd);
 
             JObject jsonObject2 = JObject.Parse(json); //json转jObject对象
             jsonObject2["signature"] = signature;
@@ -328,10 +324,9 @@ namespace QuasaRio.UnionPaymentOnLine.Finance
         {
 
             X509Certificate2 cert = new X509Certificate2(pubKeyFile);
-            RSACryptoServiceProvider oRSA = (RSACryptoServiceProvider)cert.PublicKey.Key;
-            using (SHA256CryptoServiceProvider sha = new SHA256CryptoServiceProvider())
+            using (RSA oRSA = cert.GetRSAPublicKey())
             {
-                return oRSA.VerifyData(Encoding.GetEncoding(code).GetBytes(contentForSign), CryptoConfig.MapNameToOID("SHA256"), HexToBytes(signedData));
+                return oRSA.VerifyData(Encoding.GetEncoding(code).GetBytes(contentForSign), HexToBytes(signedData), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             }
         }
         private static string BytesToHex(byte[] data)

@@ -15,6 +15,7 @@ public static partial class StandIn
         var app = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory }).Build();
         MapPayment(app);
         MapMerchant(app);
+        MapFinance(app);
         return app;
     }
 

@@ -45,10 +45,10 @@ public class Sha256WithRSA
         }
     }
 
-    private static RSACryptoServiceProvider GetPublicKey(string pPublicKey)
+    private static RSA GetPublicKey(string pPublicKey)
     {
         X509Certificate2 x509Certificate2 = new X509Certificate2(Convert.FromBase64String(pPublicKey));
-        return (RSACryptoServiceProvider)x509Certificate2.PublicKey.Key;
+        return x509Certificate2.GetRSAPublicKey();
     }
 
     /// <summary>
@@ -61,10 +61,9 @@ public class Sha256WithRSA
     /// <returns></returns>
     public static bool Verify(string pDecrypt, string pPublicKey, string pSignature, string pEncoding = "UTF-8")
     {
-        RSACryptoServiceProvider publicKey = GetPublicKey(pPublicKey);
-        using (SHA256CryptoServiceProvider halg = new SHA256CryptoServiceProvider())
+        using (RSA publicKey = GetPublicKey(pPublicKey))
         {
-            return publicKey.VerifyData(Encoding.GetEncoding(pEncoding).GetBytes(pDecrypt), halg, HexToBytes(pSignature));
+            return publicKey.VerifyData(Encoding.GetEncoding(pEncoding).GetBytes(pDecrypt), HexToBytes(pSignature), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
         }
     }
 
