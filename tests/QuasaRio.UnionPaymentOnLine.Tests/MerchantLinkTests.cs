@@ -7,15 +7,16 @@ using QuasaRio.UnionPaymentOnLine.Merchant.Request;
 
 namespace QuasaRio.UnionPaymentOnLine.Tests;
 
-public class MerchantLinkTests
+[Collection("stand-in")]
+public class MerchantLinkTests(StandInFixture standIn)
 {
     public static TheoryData<string> Links => new() { "agreement_sign", "alter_sign", "data_download" };
 
     [Theory]
     [MemberData(nameof(Links))]
-    public void Merchant_link_carries_encrypted_signed_json(string service)
+    public async Task Merchant_link_carries_encrypted_signed_json(string service)
     {
-        var merchant = Signing.Services().GetRequiredService<IMerchantToolsOnLine>();
+        var merchant = Signing.Services(o => o.MerchantRegUrl = new Uri(standIn.Url, "self-contract-nmrs/interface/autoReg")).GetRequiredService<IMerchantToolsOnLine>();
         var url = service switch
         {
             "agreement_sign" => merchant.RegisterMerchantConfirm(new AgreementSignRequest { UmsRegId = "REG1", PcOrH5 = "h5" }),
@@ -23,7 +24,7 @@ public class MerchantLinkTests
             _ => merchant.QueryAreaData(new DataDownloadRequest { DataType = "MID" }),
         };
 
-        Assert.StartsWith(new UnionOnLineOptions().MerchantRegUrl + "?", url);
+        Assert.StartsWith(new Uri(standIn.Url, "self-contract-nmrs/interface/autoReg") + "?", url);
         var q = Signing.Query(url);
         Assert.Equal(Signing.AccesserId, q["accesser_id"]);
         var json = Signing.Decrypt(q["json_data"]);
@@ -32,6 +33,7 @@ public class MerchantLinkTests
         Assert.Equal(service, (string?)data["service"]);
         Assert.Equal(Signing.AccesserId, (string?)data["accesser_id"]);
         Assert.Equal(service == "data_download" ? "MID" : "REG1", (string?)(data["ums_reg_id"] ?? data["data_type"]));
+        Assert.Contains(service, await new HttpClient().GetStringAsync(url));
     }
 
     [Fact]

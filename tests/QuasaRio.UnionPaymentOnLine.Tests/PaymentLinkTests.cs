@@ -6,7 +6,8 @@ using System.Text.RegularExpressions;
 
 namespace QuasaRio.UnionPaymentOnLine.Tests;
 
-public class PaymentLinkTests
+[Collection("stand-in")]
+public class PaymentLinkTests(StandInFixture standIn)
 {
     [Fact]
     public void Authorization_header_signs_the_body_with_the_app_key()
@@ -27,7 +28,7 @@ public class PaymentLinkTests
     [MemberData(nameof(Links))]
     public async Task Pay_page_link_carries_the_signed_order(string kind)
     {
-        var payment = Signing.Services().GetRequiredService<IUnionPaymentOnLine>();
+        var payment = Signing.Services(o => o.BaseUrl = standIn.Url).GetRequiredService<IUnionPaymentOnLine>();
         var (result, path) = kind switch
         {
             "web" => (await payment.PlaceOrder(new WebPayRequest { MerOrderId = "1017WEB1", TotalAmount = 101 }), new WebPayRequest().Path),
@@ -36,7 +37,7 @@ public class PaymentLinkTests
         };
 
         var url = result.RequestWebUrl;
-        Assert.StartsWith("http://127.0.0.1:5080" + path + "?", url);
+        Assert.StartsWith(standIn.Url.GetLeftPart(UriPartial.Authority) + path + "?", url);
         var q = Signing.Query(url);
         Assert.Equal("OPEN-FORM-PARAM", q["authorization"]);
         Assert.Equal(Signing.AppId, q["appId"]);
@@ -44,5 +45,6 @@ public class PaymentLinkTests
         Assert.Equal("1017WEB1", (string?)content["merOrderId"]);
         Assert.Equal(101, (int)content["totalAmount"]!);
         Assert.Equal(Signing.OpenSignature(q["appId"], q["timestamp"], q["nonce"], q["content"]), q["signature"]);
+        Assert.Contains("merOrderId: 1017WEB1", await new HttpClient().GetStringAsync(url));
     }
 }
