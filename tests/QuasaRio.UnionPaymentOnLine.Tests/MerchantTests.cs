@@ -1,4 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Logging.Testing;
 using QuasaRio.UnionPaymentOnLine.Merchant;
 using QuasaRio.UnionPaymentOnLine.Merchant.Request;
 using QuasaRio.UnionPaymentOnLine.Merchant.Response;
@@ -8,12 +10,16 @@ namespace QuasaRio.UnionPaymentOnLine.Tests;
 [Collection("stand-in")]
 public class MerchantTests(StandInFixture standIn)
 {
-    IMerchantToolsOnLine Merchant(string accesserKey = Signing.AccesserKey) =>
-        Signing.Services(o =>
+    IMerchantToolsOnLine Merchant(string accesserKey = Signing.AccesserKey, FakeLoggerProvider? logs = null)
+    {
+        var services = Signing.Services(o =>
         {
             o.MerchantRegUrl = new Uri(standIn.Url, "self-contract-nmrs/interface/autoReg");
             o.AccesserKey = accesserKey;
-        }).GetRequiredService<IMerchantToolsOnLine>();
+        });
+        if (logs != null) services.GetRequiredService<ILoggerFactory>().AddProvider(logs);
+        return services.GetRequiredService<IMerchantToolsOnLine>();
+    }
 
     static void Answered(BaseResponse response, string? requestSeq, string? sentSeq)
     {
@@ -24,10 +30,15 @@ public class MerchantTests(StandInFixture standIn)
     [Fact]
     public async Task Registered_merchant_is_queried()
     {
-        var merchant = Merchant();
-        var upload = new ComplexUploadRequest { ShopName = "银商测试店" };
+        var logs = new FakeLoggerProvider();
+        var merchant = Merchant(logs: logs);
+        var upload = new ComplexUploadRequest { ShopName = "银商测试店", BankAcctNo = "6222000011113333" };
         var registered = await merchant.RegisterMerchant(upload);
         Answered(registered, registered.RequestSeq, upload.RequestSeq);
+        // 上送的明文（银行账号、证件信息）不写入日志
+        var logged = logs.Collector.GetSnapshot();
+        Assert.Contains(logged, r => r.Message.Contains(upload.RequestSeq));
+        Assert.DoesNotContain(logged, r => r.Message.Contains("6222000011113333"));
         Assert.False(string.IsNullOrEmpty(registered.UmsRegId));
 
         var query = await merchant.QueryMerchant(new ApplyQryRequest { UmsRegId = registered.UmsRegId });

@@ -361,7 +361,7 @@ namespace QuasaRio.UnionPaymentOnLine.Merchant
             var sign_data = ComputeSha256Hash(data); // 生成请求签名
             var json_data = Encrypt(data); // 加密请求数据
             var accesser_id = options.AccesserId;
-            logger.LogInformation($"银联线上商户注册 上送参数[{p.AccesserId}][{p.RequestSeq}]：["+data+"]");
+            logger.LogInformation($"银联线上商户注册 上送参数[{p.AccesserId}][{p.RequestSeq}]");
             using (var httpClient = httpClientFactory.CreateClient())
             {
                 httpClient.Timeout = TimeSpan.FromSeconds(30);
