@@ -1,17 +1,24 @@
 using Newtonsoft.Json;
 
-namespace QuasaRio.UnionPaymentOnLine.Merchant.Request
+namespace QuasaRio.UnionPaymentOnLine.Merchant.Request;
+
+public partial class RequestAccountVerifyRequest : BaseRequest
 {
-    /// <summary>
-    /// 请求对公账户验证
-    /// </summary>
-    public partial class RequestAccountVerifyRequest : BaseRequest
+    /// <summary> 接口服务名 </summary>
+    [JsonProperty("service")]
+    public override string Service
     {
-        /// <summary>
-        /// 请求流水号
-        /// 必填
-        /// </summary>
-        [JsonProperty("request_seq")]
-        public string RequestSeq { get; set; }
+        get
+        {
+            return "request_account_verify";
+        }
     }
+
+    /// <summary> 商户提交报文流水号（自动开户时返回的id） </summary>
+    [JsonProperty("ums_reg_id")]
+    public string? UmsRegId { get; set; }
+
+    /// <summary> 银联账号 </summary>
+    [JsonProperty("company_account")]
+    public string? CompanyAccount { get; set; }
 }
