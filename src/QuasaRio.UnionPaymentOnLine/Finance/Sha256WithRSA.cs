@@ -8,15 +8,12 @@ public class Sha256WithRSA
 {
     private static RSACryptoServiceProvider GetPrivateKey(string file, string pKeyPwd)
     {
-        X509Certificate2 x509Certificate2 = new X509Certificate2(Convert.FromBase64String(file), pKeyPwd, X509KeyStorageFlags.Exportable);
-        string xmlString = x509Certificate2.PrivateKey.ToXmlString(includePrivateParameters: true);
-        RSACryptoServiceProvider rSACryptoServiceProvider = new RSACryptoServiceProvider();
-        rSACryptoServiceProvider.FromXmlString(xmlString);
-        RSACryptoServiceProvider rSACryptoServiceProvider2 = new RSACryptoServiceProvider();
-        RSAParameters parameters = rSACryptoServiceProvider.ExportParameters(includePrivateParameters: true);
-        rSACryptoServiceProvider2.ImportParameters(parameters);
+        X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(file), pKeyPwd, X509KeyStorageFlags.Exportable);
+        string xmlString = certificate.PrivateKey.ToXmlString(includePrivateParameters: true);
+        RSACryptoServiceProvider privateKey = new RSACryptoServiceProvider();
+        privateKey.FromXmlString(xmlString);
 
-        return rSACryptoServiceProvider;
+        return privateKey;
     }
 
     /// <summary>
@@ -47,8 +44,8 @@ public class Sha256WithRSA
 
     private static RSA GetPublicKey(string pPublicKey)
     {
-        X509Certificate2 x509Certificate2 = new X509Certificate2(Convert.FromBase64String(pPublicKey));
-        return x509Certificate2.GetRSAPublicKey();
+        X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(pPublicKey));
+        return certificate.GetRSAPublicKey();
     }
 
     /// <summary>

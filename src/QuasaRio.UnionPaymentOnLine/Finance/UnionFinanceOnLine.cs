@@ -248,15 +248,15 @@ namespace QuasaRio.UnionPaymentOnLine.Finance
 
             string signature = Sign(parmsData, options.BusinessPrivateKeyFile, options.BusinessPrivateKeyPwd);
 
-            JObject jsonObject2 = JObject.Parse(json); //json转jObject对象
-            jsonObject2["signature"] = signature;
+            JObject signedJsonObject = JObject.Parse(json); //json转jObject对象
+            signedJsonObject["signature"] = signature;
 
             StringContent content = new StringContent(
-                jsonObject2.ToString(),
+                signedJsonObject.ToString(),
                 Encoding.UTF8,
                 "application/json");
             string url = string.Format(options.BusinessUrl.ToString(), p.TransCode);
-            logger.LogInformation("银联线上商户资金 上送参数[" + p.SrcReqId + "]:[" + jsonObject2 + "]");
+            logger.LogInformation("银联线上商户资金 上送参数[" + p.SrcReqId + "]:[" + signedJsonObject + "]");
             using (var httpClient = httpClientFactory.CreateClient())
             {
                 httpClient.Timeout = TimeSpan.FromSeconds(10);
@@ -278,8 +278,8 @@ namespace QuasaRio.UnionPaymentOnLine.Finance
                     {
                         RespMsg = "请求结果异常" + ex.Message,
                     };
-                    string json2 = Newtonsoft.Json.JsonConvert.SerializeObject(baseResponse);
-                    return Newtonsoft.Json.JsonConvert.DeserializeObject<TReturn>(json2);
+                    string errorJson = Newtonsoft.Json.JsonConvert.SerializeObject(baseResponse);
+                    return Newtonsoft.Json.JsonConvert.DeserializeObject<TReturn>(errorJson);
                 }
             }
         }
@@ -295,15 +295,15 @@ namespace QuasaRio.UnionPaymentOnLine.Finance
         {
             X509Certificate2 cert = new X509Certificate2(privateKeyPath, keyPwd, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);
             //证书私钥
-            using (RSA kp0 = cert.GetRSAPrivateKey())
+            using (RSA certPrivateKey = cert.GetRSAPrivateKey())
             {
-                using (RSA rSA = RSA.Create())
+                using (RSA rsa = RSA.Create())
                 {
-                    rSA.ImportParameters(kp0.ExportParameters(true));
+                    rsa.ImportParameters(certPrivateKey.ExportParameters(true));
                     //待签名字符串
                     byte[] toSign_b = Encoding.UTF8.GetBytes(data);
                     //数字签名
-                    byte[] signed_b = rSA.SignData(toSign_b,
+                    byte[] signed_b = rsa.SignData(toSign_b,
                         HashAlgorithmName.SHA256,
                         RSASignaturePadding.Pkcs1);
                     return BytesToHex(signed_b);
@@ -324,9 +324,9 @@ namespace QuasaRio.UnionPaymentOnLine.Finance
         {
 
             X509Certificate2 cert = new X509Certificate2(pubKeyFile);
-            using (RSA oRSA = cert.GetRSAPublicKey())
+            using (RSA publicKey = cert.GetRSAPublicKey())
             {
-                return oRSA.VerifyData(Encoding.GetEncoding(code).GetBytes(contentForSign), HexToBytes(signedData), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                return publicKey.VerifyData(Encoding.GetEncoding(code).GetBytes(contentForSign), HexToBytes(signedData), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             }
         }
         private static string BytesToHex(byte[] data)
