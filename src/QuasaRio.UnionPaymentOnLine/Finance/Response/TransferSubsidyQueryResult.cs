@@ -32,18 +32,17 @@ public class TransferSubsidyQueryResult : BaseResponse
     /// <summary>
     /// 获取补贴列表
     /// </summary>
-    public List<OrderInfo2> OrderList
+    public List<SubsidyOrderInfo> OrderList
     {
         get
         {
-            var orderSetResult = new List<OrderInfo2>();
             if (!string.IsNullOrEmpty(this.OrderSet))
             {
-                return JsonConvert.DeserializeObject<List<OrderInfo2>>(this.OrderSet!) ??
-                       new List<OrderInfo2>();
+                return JsonConvert.DeserializeObject<List<SubsidyOrderInfo>>(this.OrderSet!) ??
+                       new List<SubsidyOrderInfo>();
             }
 
-            return orderSetResult;
+            return new List<SubsidyOrderInfo>();
         }
     }
 
@@ -54,7 +53,7 @@ public class TransferSubsidyQueryResult : BaseResponse
     public string? OrderSet { get; set; }
 }
 
-public class OrderInfo2
+public class SubsidyOrderInfo
 {
     /// <summary>
     /// 返回补贴订单号
