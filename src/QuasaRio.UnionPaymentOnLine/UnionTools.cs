@@ -33,19 +33,19 @@ namespace QuasaRio.UnionPaymentOnLine
             var content = Convert.ToHexString(SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(body))).ToLower();
 
             //5.signature
-            var math = $"{appId}{timestamp}{nonce}{content}";
-            var signature = Convert.ToBase64String(new HMACSHA256(Encoding.UTF8.GetBytes(appKey)).ComputeHash(Encoding.UTF8.GetBytes(math)));
+            var stringToSign = $"{appId}{timestamp}{nonce}{content}";
+            var signature = Convert.ToBase64String(new HMACSHA256(Encoding.UTF8.GetBytes(appKey)).ComputeHash(Encoding.UTF8.GetBytes(stringToSign)));
 
-            Dictionary<string, string> isv = new Dictionary<string, string>();
-            isv.Add("authorization", authorization);
-            isv.Add("appId", appId);
-            isv.Add("timestamp", timestamp);
-            isv.Add("nonce", nonce);
-            isv.Add("content", HttpUtility.UrlEncode(body));
-            isv.Add("signature", HttpUtility.UrlEncode(signature));
+            Dictionary<string, string> parameters = new Dictionary<string, string>();
+            parameters.Add("authorization", authorization);
+            parameters.Add("appId", appId);
+            parameters.Add("timestamp", timestamp);
+            parameters.Add("nonce", nonce);
+            parameters.Add("content", HttpUtility.UrlEncode(body));
+            parameters.Add("signature", HttpUtility.UrlEncode(signature));
 
-            var isl = isv.Select(p => $"{p.Key}={p.Value}").ToList();
-            url = $"{url}?{string.Join("&", isl)}";
+            var pairs = parameters.Select(p => $"{p.Key}={p.Value}").ToList();
+            url = $"{url}?{string.Join("&", pairs)}";
             return url;
         }
 
@@ -64,10 +64,10 @@ namespace QuasaRio.UnionPaymentOnLine
             // Body 的 SHA256 哈希值
             string content = Convert.ToHexString(SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(body))).ToLower();
             // 待签名字符串
-            string math = appId + timestamp + nonce + content;
+            string stringToSign = appId + timestamp + nonce + content;
 
             // 使用 HMAC-SHA256 计算签名
-            string signature = Convert.ToBase64String(new HMACSHA256(Encoding.UTF8.GetBytes(appKey)).ComputeHash(Encoding.UTF8.GetBytes(math)));
+            string signature = Convert.ToBase64String(new HMACSHA256(Encoding.UTF8.GetBytes(appKey)).ComputeHash(Encoding.UTF8.GetBytes(stringToSign)));
 
             // 拼接 Authorization 头部
             string authorization = $"OPEN-BODY-SIG AppId=\"{appId}\",Timestamp=\"{timestamp}\",Nonce=\"{nonce}\",Signature=\"{signature}\"";

@@ -202,15 +202,15 @@ namespace QuasaRio.UnionPaymentOnLine.Payment
         /// <returns></returns>
         async Task<TR?> Request<T, TR>(System.Reflection.MethodBase? method, T obj) where T : BaseRequest where TR : BaseResult
         {
-            var mname = method?.DeclaringType?.FullName?.Replace("+<", ".") ?? typeof(TR).FullName;
-            mname = mname?[..(mname?.LastIndexOf(">") ?? -1)] ?? "";
+            var methodName = method?.DeclaringType?.FullName?.Replace("+<", ".") ?? typeof(TR).FullName;
+            methodName = methodName?[..(methodName?.LastIndexOf(">") ?? -1)] ?? "";
             //序列化
             var body = JsonConvert.SerializeObject(obj, Formatting.None, new JsonSerializerSettings
             {
                 NullValueHandling = NullValueHandling.Ignore
             });
             //打印日志
-            logger.LogInformation(mname + ":银联线上上送参数[" + obj.MsgId + "]:" + body);
+            logger.LogInformation(methodName + ":银联线上上送参数[" + obj.MsgId + "]:" + body);
             //获取授权
             var authorization = UnionTools.CreateAuthorization(this.unionOptions.AppID, this.unionOptions.AppKey, body);
             //有关请求/响应标头的信息，请参阅 https://learn.microsoft.com/zh-cn/aspnet/web-api/overview/advanced/calling-a-web-api-from-a-net-client
@@ -223,7 +223,7 @@ namespace QuasaRio.UnionPaymentOnLine.Payment
             //对响应内容进行字符串反序列化
             string retJson = await ret.Content.ReadAsStringAsync();
             //打印日志
-            logger.LogInformation(mname + ":银联线上返回参数[" + obj.MsgId + "]:" + retJson);
+            logger.LogInformation(methodName + ":银联线上返回参数[" + obj.MsgId + "]:" + retJson);
             return JsonConvert.DeserializeObject<TR>(retJson);
         }
     }
