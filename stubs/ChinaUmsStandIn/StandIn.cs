@@ -13,6 +13,9 @@ public static partial class StandIn
     public static WebApplication Build(string[] args)
     {
         var app = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory }).Build();
+        // Also answers under /gateway/, as a server reached through a gateway path (a BaseUrl with a path) does.
+        app.UsePathBase("/gateway");
+        app.UseRouting();
         MapPayment(app);
         MapMerchant(app);
         MapFinance(app);

@@ -1,4 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Logging.Testing;
 using Newtonsoft.Json.Linq;
 using QuasaRio.UnionPaymentOnLine.Models;
 using QuasaRio.UnionPaymentOnLine.Payment;
@@ -46,5 +48,22 @@ public class PaymentLinkTests(StandInFixture standIn)
         Assert.Equal(101, (int)content["totalAmount"]!);
         Assert.Equal(Signing.OpenSignature(q["appId"], q["timestamp"], q["nonce"], q["content"]), q["signature"]);
         Assert.Contains("merOrderId: 1017WEB1", await new HttpClient().GetStringAsync(url));
+    }
+
+    [Fact]
+    public async Task Base_url_path_is_kept_for_pay_pages_and_api_calls()
+    {
+        var gateway = new Uri(standIn.Url, "gateway/");
+        var services = Signing.Services(o => o.BaseUrl = gateway);
+        var logs = new FakeLoggerProvider();
+        services.GetRequiredService<ILoggerFactory>().AddProvider(logs);
+        var payment = services.GetRequiredService<IUnionPaymentOnLine>();
+
+        var url = (await payment.PlaceOrder(new WebPayRequest { MerOrderId = "1017GW1", TotalAmount = 5 })).RequestWebUrl;
+        Assert.StartsWith(gateway + "v1/netpay/webpay/pay?", url);
+        Assert.Contains("merOrderId: 1017GW1", await new HttpClient().GetStringAsync(url));
+        var order = await payment.PlaceOrder(new WeChatMiniRequest { MerOrderId = "1017GW2", TotalAmount = 5 });
+        Assert.True(order.IsSucceed, order.ErrMsg);
+        Assert.Contains(logs.Collector.GetSnapshot(), r => r.Message.Contains("POST " + gateway + "v1/netpay/wx/unified-order"));
     }
 }

@@ -34,8 +34,8 @@ namespace QuasaRio.UnionPaymentOnLine.Payment
         {
             // 1. 拆出 base：只取 scheme://authority
             var baseUrl = this.unionOptions.BaseUrl;
-            // 2. 用 Path 拼出完整路径
-            var path = Path.Combine(baseUrl.AbsolutePath, webPayRequest.Path);
+            // 2. 把请求的 Path 接在 base 的路径之后，拼出完整路径
+            var path = baseUrl.AbsolutePath.TrimEnd('/') + "/" + webPayRequest.Path.TrimStart('/');
             // 3. 拼回去
             var url = $"{baseUrl.Scheme}://{baseUrl.Authority}{path}";
             //生成报文
@@ -76,8 +76,8 @@ namespace QuasaRio.UnionPaymentOnLine.Payment
         {
             // 1. 拆出 base：只取 scheme://authority
             var baseUrl = this.unionOptions.BaseUrl;
-            // 2. 用 Path 拼出完整路径
-            var path = Path.Combine(baseUrl.AbsolutePath, request.Path);
+            // 2. 把请求的 Path 接在 base 的路径之后，拼出完整路径
+            var path = baseUrl.AbsolutePath.TrimEnd('/') + "/" + request.Path.TrimStart('/');
             // 3. 拼回去
             var url = $"{baseUrl.Scheme}://{baseUrl.Authority}{path}";
             //生成报文
@@ -114,8 +114,8 @@ namespace QuasaRio.UnionPaymentOnLine.Payment
         {
             // 1. 拆出 base：只取 scheme://authority
             var baseUrl = this.unionOptions.BaseUrl;
-            // 2. 用 Path 拼出完整路径
-            var path = Path.Combine(baseUrl.AbsolutePath, request.Path);
+            // 2. 把请求的 Path 接在 base 的路径之后，拼出完整路径
+            var path = baseUrl.AbsolutePath.TrimEnd('/') + "/" + request.Path.TrimStart('/');
             // 3. 拼回去
             var url = $"{baseUrl.Scheme}://{baseUrl.Authority}{path}";
             //生成报文
@@ -219,7 +219,7 @@ namespace QuasaRio.UnionPaymentOnLine.Payment
             httpClient.DefaultRequestHeaders.Add("Authorization", authorization);
             StringContent stringContent = new StringContent(body, Encoding.UTF8, "application/json");
             //发送信息且等待响应
-            var ret = await httpClient.PostAsync(obj.Path, stringContent);
+            var ret = await httpClient.PostAsync(this.unionOptions.BaseUrl.AbsolutePath.TrimEnd('/') + "/" + obj.Path?.TrimStart('/'), stringContent);
             //对响应内容进行字符串反序列化
             string retJson = await ret.Content.ReadAsStringAsync();
             //打印日志
