@@ -121,6 +121,7 @@ public class FinanceTests(StandInFixture standIn)
         var pfxBase64 = Convert.ToBase64String(File.ReadAllBytes(KeyFile));
         var rsaSignature = Sha256WithRSA.Sign(data, pfxBase64, KeyPwd, false);
         Assert.True(Checks(rsaSignature));
+        Assert.Throws<CryptographicException>(() => Sha256WithRSA.Sign(data, pfxBase64, "wrong-password", false));
         Assert.True(Sha256WithRSA.Verify(data, Convert.ToBase64String(File.ReadAllBytes(CertificateFile)), rsaSignature));
         Assert.False(Sha256WithRSA.Verify(data + "1", Convert.ToBase64String(File.ReadAllBytes(CertificateFile)), rsaSignature));
 

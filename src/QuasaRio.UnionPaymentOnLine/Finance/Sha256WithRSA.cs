@@ -8,7 +8,7 @@ public class Sha256WithRSA
 {
     private static RSACryptoServiceProvider GetPrivateKey(string file, string pKeyPwd)
     {
-        X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(file), pKeyPwd, X509KeyStorageFlags.Exportable);
+        using X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(file), pKeyPwd, X509KeyStorageFlags.Exportable);
         string xmlString = certificate.PrivateKey.ToXmlString(includePrivateParameters: true);
         RSACryptoServiceProvider privateKey = new RSACryptoServiceProvider();
         privateKey.FromXmlString(xmlString);
@@ -25,26 +25,27 @@ public class Sha256WithRSA
     /// <param name="pIsKeyPath">是否使用私钥地址（未采用）</param>
     /// <param name="pEncoding">输入和返回数据的字符集</param>
     /// <returns></returns>
+    /// <exception cref="CryptographicException">私钥、密码或字符集无效，无法签名</exception>
     public static string Sign(string pEncrypt, string pPrivateKey, string pKeyPwd, bool pIsKeyPath, string pEncoding = "UTF-8")
     {
         try
         {
-            RSACryptoServiceProvider privateKey = GetPrivateKey(pPrivateKey, pKeyPwd);
+            using RSACryptoServiceProvider privateKey = GetPrivateKey(pPrivateKey, pKeyPwd);
             using (SHA256CryptoServiceProvider halg = new SHA256CryptoServiceProvider())
             {
                 byte[] source = privateKey.SignData(Encoding.GetEncoding(pEncoding).GetBytes(pEncrypt), halg);
                 return BitConverter.ToString(source).Replace("-", string.Empty).ToLower();
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
-            return "";
+            throw new CryptographicException("SHA256WithRSA 签名失败：" + ex.Message, ex);
         }
     }
 
     private static RSA GetPublicKey(string pPublicKey)
     {
-        X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(pPublicKey));
+        using X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(pPublicKey));
         return certificate.GetRSAPublicKey();
     }
 

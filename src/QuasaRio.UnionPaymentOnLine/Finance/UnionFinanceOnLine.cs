@@ -293,7 +293,7 @@ namespace QuasaRio.UnionPaymentOnLine.Finance
         /// <returns>签名 </returns>    
         public string Sign(string data, string privateKeyPath, string keyPwd)
         {
-            X509Certificate2 cert = new X509Certificate2(privateKeyPath, keyPwd, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);
+            using X509Certificate2 cert = new X509Certificate2(privateKeyPath, keyPwd, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);
             //证书私钥
             using (RSA certPrivateKey = cert.GetRSAPrivateKey())
             {
@@ -323,7 +323,7 @@ namespace QuasaRio.UnionPaymentOnLine.Finance
         public bool VerifySign(string contentForSign, string signedData, string pubKeyFile, string code)
         {
 
-            X509Certificate2 cert = new X509Certificate2(pubKeyFile);
+            using X509Certificate2 cert = new X509Certificate2(pubKeyFile);
             using (RSA publicKey = cert.GetRSAPublicKey())
             {
                 return publicKey.VerifyData(Encoding.GetEncoding(code).GetBytes(contentForSign), HexToBytes(signedData), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
